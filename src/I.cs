@@ -1,0 +1,9 @@
+public class I
+{
+    public enum completeType
+    {
+        build,
+        research,
+        troop
+    }
+}

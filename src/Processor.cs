@@ -1,0 +1,6 @@
+using UnityEngine.Networking;
+
+public class Processor
+{
+    public static NetworkConnection conn;
+}
